@@ -8,9 +8,7 @@ public class GameConfig
 {
     /// <summary>
     /// Builds one default instance of every section so an editor or serializer can reach nested
-    /// settings without null checks. limit_time_levelrank, horse_cost, equipEnchance_Lucky_config,
-    /// quick_get_config and country_war are not created here and stay null until something assigns
-    /// them.
+    /// settings without null checks.
     /// </summary>
     public GameConfig()
     {
@@ -77,11 +75,12 @@ public class GameConfig
         group_dungeon_config = new GroupDungeonConfig();
         choose_camp = new ChooseCampConfig();
         group_territory = new GroupTerritoryBattleConfig();
-        limit_time_levelup = new LimitTimeLevelUpConfig();
+        limit_time_levelrank = new LimitTimeLevelRankCfg();
         horse_equips = new HorseEquips();
         horse_train_max = new HorseTrainMaxProperty();
         horse_train_step = new HorseTrainStepProperty();
         horse_avatar = new HorseAvatarsConfig();
+        horse_cost = new HorseCostConfig();
         pay = new PayConfig();
         star_cirt_config = new StarCritConfig();
         fight_value_config = new FightValueParamConfig();
@@ -105,12 +104,15 @@ public class GameConfig
         open_system = new OpenSystemConfig();
         open_system_view = new OpenSystemViewConfig();
         decline = new DeclineConfig();
+        equipEnchance_Lucky_config = new EquipEnchanceLuckyConfig();
+        quick_get_config = new QuickGetItemConfig();
         imperial_contest = new ImperialContestConfig();
         levelfund_config = new LevelFundConfig();
         logingift_config = new LoginGiftConfig();
         wing_config = new WingConfig();
         borderboss_config = new BorderBossConfig();
         godweapon_config = new GodWeaponConfig();
+        country_war = new CountryWarConfig();
         sword_pool_config = new SwordPoolConfig();
         single_pay = new SinglePayConfig();
         cost_amount_award = new CostAmountConfig();
@@ -333,10 +335,6 @@ public class GameConfig
     [DescriptionAttribute("帮会领地战配置")]
     [CategoryAttribute("帮会领地战配置")]
     public GroupTerritoryBattleConfig group_territory { get; set; }
-    /// <summary>
-    /// This section has no instance created in the constructor, so it is null on a fresh
-    /// GameConfig.
-    /// </summary>
     [CategoryAttribute("限时活动")]
     [DescriptionAttribute("等级排行榜")]
     public LimitTimeLevelRankCfg limit_time_levelrank { get; set; }
@@ -352,10 +350,6 @@ public class GameConfig
     [CategoryAttribute("坐骑avatar")]
     [DescriptionAttribute("坐骑avatar")]
     public HorseAvatarsConfig horse_avatar { get; set; }
-    /// <summary>
-    /// This section has no instance created in the constructor, so it is null on a fresh
-    /// GameConfig.
-    /// </summary>
     [DescriptionAttribute("坐骑培养消耗")]
     [CategoryAttribute("坐骑培养消耗")]
     public HorseCostConfig horse_cost { get; set; }
@@ -433,17 +427,9 @@ public class GameConfig
     [DescriptionAttribute("衰减配置")]
     [CategoryAttribute("衰减配置")]
     public DeclineConfig decline { get; set; }
-    /// <summary>
-    /// This section has no instance created in the constructor, so it is null on a fresh
-    /// GameConfig.
-    /// </summary>
     [DescriptionAttribute("装备强化祝福值")]
     [CategoryAttribute("装备强化祝福值")]
     public EquipEnchanceLuckyConfig equipEnchance_Lucky_config { get;set; }
-    /// <summary>
-    /// This section has no instance created in the constructor, so it is null on a fresh
-    /// GameConfig.
-    /// </summary>
     [DescriptionAttribute("快速购买")]
     [CategoryAttribute("快速购买")]
     public QuickGetItemConfig quick_get_config { get; set; }
@@ -465,10 +451,6 @@ public class GameConfig
     [DescriptionAttribute("神兵")]
     [CategoryAttribute("神兵")]
     public GodWeaponConfig godweapon_config { get; set; }
-    /// <summary>
-    /// This section has no instance created in the constructor, so it is null on a fresh
-    /// GameConfig.
-    /// </summary>
     [DescriptionAttribute("国战")]
     [CategoryAttribute("国战")]
     public CountryWarConfig country_war { get; set; }
