@@ -159,7 +159,7 @@ public struct MiscConfig
 	public static int GROUP_TREE = 12;
 
 	/// <summary>
-	/// p5 to p12 pair up as item ID then count, except p6 and p7, whose labels run count then ID.
+	/// p5 to p12 pair up as item ID then count.
 	/// </summary>
 	[KeyDef("p6", "物品奖励数量")]
 	[KeyDef("p7", "物品奖励ID")]
